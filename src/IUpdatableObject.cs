@@ -1,0 +1,4 @@
+public interface IUpdatableObject
+{
+    void OnUpdate(float dt);
+}
