@@ -1,4 +1,4 @@
-// Stand-in for Unity, the host: only what the scripts, tests and example call.
+// Stand-in for Unity: only what the scripts, tests and example call.
 namespace UnityEngine;
 
 public class GameObject(string name)
@@ -13,7 +13,7 @@ public class GameObject(string name)
 
 public class Component
 {
-    public GameObject gameObject { get; internal set; }
+    public GameObject gameObject;
     public string name => gameObject.name;
     public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
 }
@@ -23,7 +23,7 @@ public class MonoBehaviour : Component { }
 public class Animator : Component
 {
     public bool enabled;
-    public string state { get; private set; }
+    public string state;
     public void Play(string stateName) => state = stateName;
     public void Rebind() => state = null;
 }

@@ -6,7 +6,7 @@ using Xunit;
 public class ScriptTests
 {
     [Fact]
-    public void ShowHidesAndShowsTheObject()
+    public void ShowHidesAndShows()
     {
         var updatable = new GameObject("Item").AddComponent<UpdatableMonoBehaviour>();
         updatable.Show(false);
